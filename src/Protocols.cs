@@ -1,0 +1,9 @@
+namespace Solredex.CC.Protocols
+{
+    /// <summary>
+    /// 协议基类
+    /// </summary>
+    public class BasicProtocolFamily
+    {
+    }
+}
