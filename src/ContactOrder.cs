@@ -12,21 +12,19 @@ namespace Solredex.CC.AppStaticHelper
        public static System.Collections.ObjectModel.ObservableCollection<MainModel.FriedCarte> LinqDescending(System.Collections.ObjectModel.ObservableCollection<MainModel.FriedCarte> friedCarte_List)
        {
            // Offline entries keep their input order. Both queries are deferred and only run when
-           // the collections below are built.
-           var offLineList = from userList in friedCarte_List where userList.Login_state == 0 select userList;
+           // they are enumerated below.
+           var offLineList = from carte in friedCarte_List where carte.Login_state == 0 select carte;
 
            // Online entries are sorted ascending by Login_state, so a state of 1 comes before 2.
            // The LINQ ordering is stable, so equal states keep their input order.
-           var onLineList = from userList in friedCarte_List where userList.Login_state != 0 orderby userList.Login_state select userList;
+           var onLineList = from carte in friedCarte_List where carte.Login_state != 0 orderby carte.Login_state select carte;
 
            // A new collection is built and returned; the list passed in is not reordered.
            System.Collections.ObjectModel.ObservableCollection<MainModel.FriedCarte> new_CarteList = new System.Collections.ObjectModel.ObservableCollection<MainModel.FriedCarte>(onLineList);
 
           
 
-           System.Collections.ObjectModel.ObservableCollection<MainModel.FriedCarte> temp = new System.Collections.ObjectModel.ObservableCollection<MainModel.FriedCarte>(offLineList);
-
-           foreach (MainModel.FriedCarte carte in temp)
+           foreach (MainModel.FriedCarte carte in offLineList)
            {
                new_CarteList.Add(carte);
            }
