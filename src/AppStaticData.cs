@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Protocols = Solredex.CC.Protocols;
 using System.Net;
 using Software.Net.Sockets;
 using Solredex.CC.Protocols;
@@ -49,7 +48,7 @@ namespace Solredex.CC.AppStaticHelper
                 m_Sequence = value;
             }
         }
-        private static uint m_Sequence = new uint();
+        private static uint m_Sequence;
 
         public static IPEndPoint ServerIp
         {
@@ -91,10 +90,9 @@ namespace Solredex.CC.AppStaticHelper
 
 
         /// <summary>
-        /// Entries are keyed by a uint, and the shown code does not stop the same key from being
-        /// added twice.
+        /// Entries are keyed by a uint, and nothing stops the same key from being added twice.
         /// </summary>
-        private static List<KeyValuePair<uint, BasicProtocolFamily>> sendList = new List<KeyValuePair<uint, Solredex.CC.Protocols.BasicProtocolFamily>>();
+        private static List<KeyValuePair<uint, BasicProtocolFamily>> sendList = new List<KeyValuePair<uint, BasicProtocolFamily>>();
         /// <summary>
         /// 所有状态清单
         /// </summary>
