@@ -56,15 +56,11 @@ namespace Solredex.CC.AppStaticHelper
             {
                 // Every read does a fresh, blocking DNS lookup, so callers that need the endpoint
                 // more than once should keep the result.
-                IPHostEntry heserver = Dns.GetHostEntry("server.example");
-
-                IPAddress[] ipserver = heserver.AddressList;
+                IPAddress[] addresses = Dns.GetHostEntry("server.example").AddressList;
 
                 // Only the first resolved address is used. If the lookup returns no addresses,
                 // this throws IndexOutOfRangeException.
-                IPEndPoint serverip = new IPEndPoint(ipserver[0], 17281);
-
-                return serverip;
+                return new IPEndPoint(addresses[0], 17281);
             }
         }
 
